@@ -12,7 +12,7 @@ namespace TESTclientcnsl.Tests
     {
         static Process Start(string exe)
         {
-            ProcessStartInfo info = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe))
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
