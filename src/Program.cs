@@ -17,7 +17,7 @@ namespace TESTclientcnsl
         {
             string UserName = System.Windows.Forms.SystemInformation.UserName;
             string HostName = Environment.MachineName;
-            string IPHost = Dns.GetHostByName(Dns.GetHostName()).AddressList.First().ToString();;
+            string IPHost = Dns.GetHostByName(Dns.GetHostName()).AddressList.First().ToString();
 
             
             RSservice.Service1Client Client1 = new RSservice.Service1Client("BasicHttpBinding_IService1");
