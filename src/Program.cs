@@ -25,19 +25,19 @@ namespace TESTclientcnsl
             Client1.ConnectUser(IPHost);
             Client1.Close();
             
-            foreach (DriveInfo drives in DriveInfo.GetDrives())
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
                 // IsReady must be checked first, because DriveFormat and the size properties throw
                 // IOException on a drive that isn't ready.
-                if (drives.DriveType == DriveType.Fixed && drives.IsReady == true)
+                if (drive.DriveType == DriveType.Fixed && drive.IsReady == true)
                 {
-                    string DriveName = drives.Name;
-                    string DriveFormat = drives.DriveFormat;
-                    string DriveType = drives.DriveType.ToString();
+                    string DriveName = drive.Name;
+                    string DriveFormat = drive.DriveFormat;
+                    string DriveType = drive.DriveType.ToString();
                     // Integer division truncates to whole gigabytes: 500,000,000,000 bytes gives
                     // 465, and less than 1 GiB gives 0.
-                    string FreeDisk = (drives.AvailableFreeSpace / 1024 / 1024 / 1024).ToString();
-                    string MaxSpaceDisk = (drives.TotalSize / 1024 / 1024 / 1024).ToString();
+                    string FreeDisk = (drive.AvailableFreeSpace / 1024 / 1024 / 1024).ToString();
+                    string MaxSpaceDisk = (drive.TotalSize / 1024 / 1024 / 1024).ToString();
                     
                     RSservice.Service1Client Client = new RSservice.Service1Client("NetTcpBinding_IService1");
                     // SendMsg is one-way, so this call doesn't wait for the service to process the
